@@ -39,6 +39,13 @@ namespace TalreRio
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IXObjectInspectorEvents_SelectObjectEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string SelObjectGUID, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pOwner, [System.Runtime.InteropServices.In] int bDblClk);
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IXObjectInspectorEvents), typeof(_IXObjectInspectorEvents_EventProvider))]
+    public interface _IXObjectInspectorEvents_Event
+    {
+        event _IXObjectInspectorEvents_SelectObjectEventHandler SelectObject;
+    }
+
     /// <summary>
     /// Values start at 1, and the later members follow on at 2 and 3; inserting a member in the
     /// middle would shift the numbers the component expects.
@@ -48,6 +55,26 @@ namespace TalreRio
         PRV_PICFILENAME = 1,
         PRV_ZOOMPERCENT,
         PRV_BITMAP,
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CA0DD344-74AD-11D3-B210-0080ADB76CD2")]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
+    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    public interface _ITidesDatabaseEvents
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_ITidesDatabaseEvents), typeof(_ITidesDatabaseEvents_EventProvider))]
+    public interface _ITidesDatabaseEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CA0DD341-74AD-11D3-B210-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(TidesDatabaseClass))]
+    public interface TidesDatabase : ITidesDatabase, _ITidesDatabaseEvents_Event
+    {
     }
 
     /// <summary>
@@ -89,12 +116,21 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CA0DD349-74AD-11D3-B210-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(TidesPortListClass))]
+    public interface TidesPortList : ITidesPortList, _ITidesPortListEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesPortListEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.Guid("CA0DD34A-74AD-11D3-B210-0080ADB76CD2")]
     public class TidesPortListClass : ITidesPortList, TidesPortList, _ITidesPortListEvents_Event
     {
+        public virtual extern event _ITidesPortListEvents_SelectChangedEventHandler SelectChanged;
+
         /// <summary>
         /// The port list arrives as a VARIANT, so the value returned by GetPorts can be handed
         /// straight in.
@@ -105,12 +141,21 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CA0DD346-74AD-11D3-B210-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(TidesPortClass))]
+    public interface TidesPort : ITidesPort, _ITidesPortEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesPortEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.Guid("CA0DD347-74AD-11D3-B210-0080ADB76CD2")]
     public class TidesPortClass : ITidesPort, TidesPort, _ITidesPortEvents_Event
     {
+        public virtual extern event _ITidesPortEvents_CalculatedEventHandler Calculated;
+
         /// <summary>
         /// Step and PredictDate are plain doubles with no unit marked in the declaration; the
         /// Calculated event on _ITidesPortEvents reports when the work ends.
@@ -125,12 +170,21 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CA0DD34C-74AD-11D3-B210-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(TidesWindowClass))]
+    public interface TidesWindow : ITidesWindow, _ITidesWindowEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CA0DD34D-74AD-11D3-B210-0080ADB76CD2")]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesWindowEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
     public class TidesWindowClass : ITidesWindow, TidesWindow, _ITidesWindowEvents_Event
     {
+        public virtual extern event _ITidesWindowEvents_MouseActionEventHandler MouseAction;
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(2)]
         public virtual extern void Calculate([System.Runtime.InteropServices.In] double Step, [System.Runtime.InteropServices.In] double PredictDate);
@@ -160,6 +214,26 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("BC6AE087-7B0F-11D3-B219-0080ADB76CD2")]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
+    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    public interface _IXChartLegendEvents
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IXChartLegendEvents), typeof(_IXChartLegendEvents_EventProvider))]
+    public interface _IXChartLegendEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("BC6AE086-7B0F-11D3-B219-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(XChartLegendClass))]
+    public interface XChartLegend : IXChartLegend, _IXChartLegendEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.Guid("98779DD0-53B6-11D3-B1CF-0080ADB76CD2")]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._IXChartLegendEvents\0\0")]
@@ -169,6 +243,13 @@ namespace TalreRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void SetLegendData([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pIGeoDataSet, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pIGeoProjection, [System.Runtime.InteropServices.In] int nGeoPointLa, [System.Runtime.InteropServices.In] int nGeoPointFi);
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CBE9CFE1-7DC3-11D3-B21E-000000000000")]
+    [System.Runtime.InteropServices.CoClass(typeof(XContoursViewClass))]
+    public interface XContoursView : IXContoursView
+    {
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -183,12 +264,21 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("19262066-66A7-11D3-B1F7-0080ADB76CD2")]
+    [System.Runtime.InteropServices.CoClass(typeof(XObjectInspectorClass))]
+    public interface XObjectInspector : IXObjectInspector, _IXObjectInspectorEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("19262067-66A7-11D3-B1F7-0080ADB76CD2")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._IXObjectInspectorEvents\0\0")]
     public class XObjectInspectorClass : IXObjectInspector, XObjectInspector, _IXObjectInspectorEvents_Event
     {
+        public virtual extern event _IXObjectInspectorEvents_SelectObjectEventHandler SelectObject;
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(4)]
         public virtual extern void HOCode2Name([System.Runtime.InteropServices.In] int Code, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string reVal, [System.Runtime.InteropServices.Optional][System.Runtime.InteropServices.DefaultParameterValue("0")][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pAbbreviation);
@@ -216,6 +306,26 @@ namespace TalreRio
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1)]
         public virtual extern void SetInfo([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("3D566488-83F9-4A03-9EDB-4E8D75E6E5DC")]
+    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
+    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    public interface _IXPICREPViewEvents
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IXPICREPViewEvents), typeof(_IXPICREPViewEvents_EventProvider))]
+    public interface _IXPICREPViewEvents_Event
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("A4BD42D8-DAC9-4530-9A7E-7AA499A18A7B")]
+    [System.Runtime.InteropServices.CoClass(typeof(XPICREPViewClass))]
+    public interface XPICREPView : IXPICREPView, _IXPICREPViewEvents_Event
+    {
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -248,6 +358,12 @@ namespace TalreRio
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ITidesPortEvents_CalculatedEventHandler();
 
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_ITidesPortEvents), typeof(_ITidesPortEvents_EventProvider))]
+    public interface _ITidesPortEvents_Event
+    {
+        event _ITidesPortEvents_CalculatedEventHandler Calculated;
+    }
+
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CA0DD34B-74AD-11D3-B210-0080ADB76CD2")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
@@ -262,6 +378,12 @@ namespace TalreRio
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ITidesPortListEvents_SelectChangedEventHandler([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object SelectedPort);
 
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_ITidesPortListEvents), typeof(_ITidesPortListEvents_EventProvider))]
+    public interface _ITidesPortListEvents_Event
+    {
+        event _ITidesPortListEvents_SelectChangedEventHandler SelectChanged;
+    }
+
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
     [System.Runtime.InteropServices.Guid("CA0DD34E-74AD-11D3-B210-0080ADB76CD2")]
@@ -275,4 +397,10 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ITidesWindowEvents_MouseActionEventHandler([System.Runtime.InteropServices.In] double Time, [System.Runtime.InteropServices.In] double WaveValue);
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_ITidesWindowEvents), typeof(_ITidesWindowEvents_EventProvider))]
+    public interface _ITidesWindowEvents_Event
+    {
+        event _ITidesWindowEvents_MouseActionEventHandler MouseAction;
+    }
 }
