@@ -20,12 +20,11 @@ namespace TalreRio.Stubs
         private readonly Delegate[] methods;
         private readonly IntPtr vtable;
         private int lastCookie;
-        private int references;
 
         internal ConnectionPoint(Guid iid)
         {
             Iid = iid;
-            methods = new Delegate[] { new QueryInterfaceMethod(QueryInterface), new CountMethod(AddRef), new CountMethod(Release) };
+            methods = new Delegate[] { new QueryInterfaceMethod(QueryInterface), new CountMethod(Count), new CountMethod(Count) };
             vtable = Marshal.AllocHGlobal(methods.Length * IntPtr.Size);
             for (int i = 0; i < methods.Length; i++)
                 Marshal.WriteIntPtr(vtable, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(methods[i]));
@@ -74,8 +73,7 @@ namespace TalreRio.Stubs
             }
         }
 
-        private int AddRef(IntPtr self) => ++references;
-
-        private int Release(IntPtr self) => --references;
+        /// <summary>AddRef and Release: the managed connection point lives as long as its component.</summary>
+        private int Count(IntPtr self) => 1;
     }
 }
