@@ -246,7 +246,7 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.Guid("CBE9CFE1-7DC3-11D3-B21E-000000000000")]
+    [System.Runtime.InteropServices.Guid("CBE9CFE1-7DC3-11D3-B21E-0080ADB76CD2")]
     [System.Runtime.InteropServices.CoClass(typeof(XContoursViewClass))]
     public interface XContoursView : IXContoursView
     {
@@ -255,7 +255,7 @@ namespace TalreRio
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
     [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
-    [System.Runtime.InteropServices.Guid("CBE9CFE2-7DC3-11D3-B21E-000000000000")]
+    [System.Runtime.InteropServices.Guid("CBE9CFE2-7DC3-11D3-B21E-0080ADB76CD2")]
     public class XContoursViewClass : IXContoursView, XContoursView
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
