@@ -141,9 +141,9 @@ namespace TalreRio {
         /// <summary>
         /// A null delegate is ignored, so an event that arrives after removal does nothing.
         /// </summary>
-        public void MouseAction(double DepthM, double TimeH) {
+        public void MouseAction(double Time, double WaveValue) {
             if (this.m_MouseActionDelegate != null)
-                this.m_MouseActionDelegate(DepthM, TimeH);
+                this.m_MouseActionDelegate(Time, WaveValue);
         }
 
         internal _ITidesWindowEvents_SinkHelper() {
@@ -440,7 +440,7 @@ namespace TalreRio {
     
 	
     /// <summary>
-    /// Object inspector sink; ownerObject is by ref, so a handler may replace it before control
+    /// Object inspector sink; pOwner is by ref, so a handler may replace it before control
     /// returns to the component.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -449,11 +449,11 @@ namespace TalreRio {
         public int m_dwCookie;
 
         /// <summary>
-        /// ObjCount is passed through unchanged along with guid and the ref owner.
+        /// bDblClk is passed through unchanged along with SelObjectGUID and the ref owner.
         /// </summary>
-        public void SelectObject(string guid, ref object ownerObject, int ObjCount) {
+        public void SelectObject(string SelObjectGUID, ref object pOwner, int bDblClk) {
             if (this.m_SelectObjectDelegate != null)
-                this.m_SelectObjectDelegate(guid, ref ownerObject, ObjCount);
+                this.m_SelectObjectDelegate(SelObjectGUID, ref pOwner, bDblClk);
         }
 
         internal _IXObjectInspectorEvents_SinkHelper() {
