@@ -25,14 +25,11 @@ namespace TalreRio {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		
         /// <summary>
-        /// Finds the connection point for the event interface whose IID bytes are below and starts
-        /// an empty sink list.
+        /// Finds the connection point for _ITidesDatabaseEvents and starts an empty sink list.
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // Byte-array Guid constructor: the first three fields are little-endian, so the byte
-            // order differs from the string form.
-            Guid guid = new Guid(new byte[] { 0x44, 0xd3, 0xd, 0xca, 0xad, 0x74, 0xd3, 0x11, 0xb2, 0x10, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_ITidesDatabaseEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -76,7 +73,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x88, 0x64, 0x56, 0x3d, 0xf9, 0x83, 3, 0x4a, 0x9e, 0xdb, 0x4e, 0x8d, 0x75, 230, 0xe5, 220 });
+            Guid guid = typeof(_IXPICREPViewEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -113,7 +110,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x87, 0xe0, 0x6a, 0xbc, 15, 0x7b, 0xd3, 0x11, 0xb2, 0x19, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_IXChartLegendEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -162,7 +159,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x4e, 0xd3, 13, 0xca, 0xad, 0x74, 0xd3, 0x11, 0xb2, 0x10, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_ITidesWindowEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -278,7 +275,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x4b, 0xd3, 13, 0xca, 0xad, 0x74, 0xd3, 0x11, 0xb2, 0x10, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_ITidesPortListEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -373,7 +370,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x48, 0xd3, 13, 0xca, 0xad, 0x74, 0xd3, 0x11, 0xb2, 0x10, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_ITidesPortEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -472,7 +469,7 @@ namespace TalreRio {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x68, 0x20, 0x26, 0x19, 0xa7, 0x66, 0xd3, 0x11, 0xb1, 0xf7, 0x0, 0x80, 0xad, 0xb7, 0x6c, 0xd2 });
+            Guid guid = typeof(_IXObjectInspectorEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
