@@ -28,10 +28,8 @@ namespace TalreRio {
         /// Finds the connection point for _ITidesDatabaseEvents and starts an empty sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_ITidesDatabaseEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -72,10 +70,8 @@ namespace TalreRio {
         /// Lazy setup: the connection point is looked up only when the first handler is added.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_IXPICREPViewEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -109,10 +105,8 @@ namespace TalreRio {
         /// Resolves the legend events connection point and resets the sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_IXChartLegendEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -158,10 +152,8 @@ namespace TalreRio {
         /// Looks up the window events connection point and creates a new sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_ITidesWindowEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -177,11 +169,9 @@ namespace TalreRio {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _ITidesWindowEvents_SinkHelper helper = new _ITidesWindowEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Advise runs before the helper is added to the list, so if Advise throws, nothing
                 // is recorded.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is set after Advise, so an event raised in between finds it null
                 // and is dropped.
                 helper.m_MouseActionDelegate = handler;
@@ -274,10 +264,8 @@ namespace TalreRio {
         /// Finds the port list events connection point and starts a new sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_ITidesPortListEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -291,9 +279,7 @@ namespace TalreRio {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _ITidesPortListEvents_SinkHelper helper = new _ITidesPortListEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SelectChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             } finally {
@@ -369,10 +355,8 @@ namespace TalreRio {
         /// Looks up the port events connection point; it runs again after a full unsubscribe.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_ITidesPortEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -385,9 +369,7 @@ namespace TalreRio {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _ITidesPortEvents_SinkHelper helper = new _ITidesPortEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_CalculatedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             } finally {
@@ -468,10 +450,8 @@ namespace TalreRio {
         /// Resolves the object inspector events connection point and resets the sink list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(_IXObjectInspectorEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 		
@@ -484,9 +464,7 @@ namespace TalreRio {
                 if (this.m_ConnectionPoint == null)
                     this.Init();
                 _IXObjectInspectorEvents_SinkHelper helper = new _IXObjectInspectorEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_SelectObjectDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             } finally {
