@@ -1,11 +1,10 @@
 namespace TalreRio
 {
     /// <summary>
-    /// Type library flag 0x1040 marks a dual, dispatchable interface, so it can be called both
-    /// through its vtable and by DispId.
+    /// A dual, dispatchable interface, so it can be called both through its vtable and by DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("A4BD42D8-DAC9-4530-9A7E-7AA499A18A7B")]
     public interface IXPICREPView
     {
@@ -24,8 +23,8 @@ namespace TalreRio
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("19262068-66A7-11D3-B1F7-0080ADB76CD2")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IXObjectInspectorEvents
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -59,8 +58,8 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CA0DD344-74AD-11D3-B210-0080ADB76CD2")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ITidesDatabaseEvents
     {
     }
@@ -83,9 +82,9 @@ namespace TalreRio
     /// the interface without updating this string breaks event hookup.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesDatabaseEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("CA0DD343-74AD-11D3-B210-0080ADB76CD2")]
     public class TidesDatabaseClass : ITidesDatabase, TidesDatabase, _ITidesDatabaseEvents_Event
     {
@@ -123,9 +122,9 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesPortListEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("CA0DD34A-74AD-11D3-B210-0080ADB76CD2")]
     public class TidesPortListClass : ITidesPortList, TidesPortList, _ITidesPortListEvents_Event
     {
@@ -148,9 +147,9 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesPortEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("CA0DD347-74AD-11D3-B210-0080ADB76CD2")]
     public class TidesPortClass : ITidesPort, TidesPort, _ITidesPortEvents_Event
     {
@@ -179,8 +178,8 @@ namespace TalreRio
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CA0DD34D-74AD-11D3-B210-0080ADB76CD2")]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._ITidesWindowEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TidesWindowClass : ITidesWindow, TidesWindow, _ITidesWindowEvents_Event
     {
         public virtual extern event _ITidesWindowEvents_MouseActionEventHandler MouseAction;
@@ -215,8 +214,8 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("BC6AE087-7B0F-11D3-B219-0080ADB76CD2")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IXChartLegendEvents
     {
     }
@@ -234,10 +233,10 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("98779DD0-53B6-11D3-B1CF-0080ADB76CD2")]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._IXChartLegendEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class XChartLegendClass : IXChartLegend, XChartLegend, _IXChartLegendEvents_Event
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -253,8 +252,8 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("CBE9CFE2-7DC3-11D3-B21E-0080ADB76CD2")]
     public class XContoursViewClass : IXContoursView, XContoursView
     {
@@ -272,8 +271,8 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("19262067-66A7-11D3-B1F7-0080ADB76CD2")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._IXObjectInspectorEvents\0\0")]
     public class XObjectInspectorClass : IXObjectInspector, XObjectInspector, _IXObjectInspectorEvents_Event
     {
@@ -310,8 +309,8 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("3D566488-83F9-4A03-9EDB-4E8D75E6E5DC")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IXPICREPViewEvents
     {
     }
@@ -331,8 +330,8 @@ namespace TalreRio
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("B139352A-B93A-4B55-A2BB-E5A79BC1C3ED")]
     [System.Runtime.InteropServices.ComSourceInterfaces("TalreRio._IXPICREPViewEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)2)]
-    [System.Runtime.InteropServices.ClassInterface((System.Int16)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class XPICREPViewClass : IXPICREPView, XPICREPView, _IXPICREPViewEvents_Event
     {
         /// <summary>
@@ -345,8 +344,8 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("CA0DD348-74AD-11D3-B210-0080ADB76CD2")]
     public interface _ITidesPortEvents
     {
@@ -366,8 +365,8 @@ namespace TalreRio
 
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("CA0DD34B-74AD-11D3-B210-0080ADB76CD2")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ITidesPortListEvents
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -385,9 +384,9 @@ namespace TalreRio
     }
 
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1000)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("CA0DD34E-74AD-11D3-B210-0080ADB76CD2")]
-    [System.Runtime.InteropServices.InterfaceType((System.Int16)2)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ITidesWindowEvents
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
