@@ -14,7 +14,7 @@ namespace TalreRio.Stubs
         internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
         private delegate int QueryInterfaceMethod(IntPtr self, ref Guid iid, out IntPtr result);
-        private delegate int CountMethod(IntPtr self);
+        private delegate int AddRefOrReleaseMethod(IntPtr self);
 
         private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
         private readonly Delegate[] methods;
@@ -24,7 +24,7 @@ namespace TalreRio.Stubs
         internal ConnectionPoint(Guid iid)
         {
             Iid = iid;
-            methods = new Delegate[] { new QueryInterfaceMethod(QueryInterface), new CountMethod(Count), new CountMethod(Count) };
+            methods = new Delegate[] { new QueryInterfaceMethod(QueryInterface), new AddRefOrReleaseMethod(AddRefOrRelease), new AddRefOrReleaseMethod(AddRefOrRelease) };
             vtable = Marshal.AllocHGlobal(methods.Length * IntPtr.Size);
             for (int i = 0; i < methods.Length; i++)
                 Marshal.WriteIntPtr(vtable, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(methods[i]));
@@ -74,6 +74,6 @@ namespace TalreRio.Stubs
         }
 
         /// <summary>AddRef and Release: the managed connection point lives as long as its component.</summary>
-        private int Count(IntPtr self) => 1;
+        private int AddRefOrRelease(IntPtr self) => 1;
     }
 }
